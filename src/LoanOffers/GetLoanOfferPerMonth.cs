@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace TordeRia.Integration.Models.LoanOffers
+{
+    /// <summary>
+    /// List payload of offers for a month.
+    /// </summary>
+    public class GetLoanOfferPerMonth: BaseResult<List<LoanOfferModel>>
+    {
+    }
+}

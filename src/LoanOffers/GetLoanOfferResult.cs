@@ -1,0 +1,6 @@
+namespace TordeRia.Integration.Models.LoanOffers
+{
+    public class GetLoanOfferResult : BaseResult<LoanOfferModel>
+    {
+    }
+}

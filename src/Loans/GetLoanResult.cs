@@ -1,0 +1,9 @@
+namespace TordeRia.Integration.Models.Loans
+{
+    /// <summary>
+    /// Reply carrying a single loan.
+    /// </summary>
+    public class GetLoanResult : BaseResult<LoanModel>
+    {
+    }
+}

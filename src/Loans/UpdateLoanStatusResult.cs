@@ -1,0 +1,9 @@
+namespace TordeRia.Integration.Models.Loans
+{
+    /// <summary>
+    /// Payload holds only whether the status update took effect.
+    /// </summary>
+    public class UpdateLoanStatusResult : BaseResult<bool>
+    {
+    }
+}

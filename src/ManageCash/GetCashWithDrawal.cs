@@ -1,0 +1,9 @@
+namespace TordeRia.Integration.Models.ManageCash 
+{
+    /// <summary>
+    /// Reply carrying a ManageCashModel.
+    /// </summary>
+    public class GetCashWithDrawal : BaseResult<ManageCashModel>
+    {
+    }
+}

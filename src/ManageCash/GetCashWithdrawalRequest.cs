@@ -1,0 +1,9 @@
+namespace TordeRia.Integration.Models.ManageCash
+{
+    /// <summary>
+    /// Reply carrying a single withdrawal.
+    /// </summary>
+    public class GetCashWithdrawalRequest : BaseResult<CashWithdrawal>
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace TordeRia.Integration.Models.ManageCash
+{
+    /// <summary>
+    /// Reply carrying the available cash as a double.
+    /// </summary>
+    public class GetManageAvailableCash : BaseResult<double>
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace TordeRia.Integration.Models.Profiles
+{
+    /// <summary>
+    /// Reply carrying a single profile.
+    /// </summary>
+    public class GetProfileResult : BaseResult<Profile>
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace TordeRia.Integration.Models.Profiles
+{
+    /// <summary>
+    /// Reply to an address update, with int data.
+    /// </summary>
+    public class UpdateAddressResult : BaseResult<int>
+    {
+    }
+}

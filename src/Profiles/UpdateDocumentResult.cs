@@ -1,0 +1,9 @@
+namespace TordeRia.Integration.Models.Profiles
+{
+    /// <summary>
+    /// Reply to a document update, with int data.
+    /// </summary>
+    public class UpdateDocumentResult : BaseResult<int>
+    {
+    }
+}
