@@ -106,9 +106,9 @@ namespace TordeRia.Integration.Models.Registration
 
                 // Any() throws on a null list, so callers must send an empty Addresses list rather
                 // than null; the same holds for Documents.
-                RuleFor(m => m.Addresses).SetCollectionValidator(new AddressValidator()).When(m => m.Addresses.Any());
+                RuleForEach(m => m.Addresses).SetValidator(new AddressValidator()).When(m => m.Addresses.Any());
 
-                RuleFor(m => m.Documents).SetCollectionValidator(new DocumentValidor()).When(m => m.Documents.Any());
+                RuleForEach(m => m.Documents).SetValidator(new DocumentValidor()).When(m => m.Documents.Any());
             });
         }
         /// <summary>
