@@ -105,9 +105,13 @@ namespace TordeRia.Integration.Models.Tests
         }
 
         [Fact]
-        public void AddressAndDocs_EmptyListsPass()
+        public void AddressAndDocs_EmptyOrNullListsPass()
         {
             var model = new NewProfileModel { Addresses = new List<Address>(), Documents = new List<Document>() };
+            Assert.True(Validate(model, "addressAndDocs").IsValid);
+
+            model.Addresses = null;
+            model.Documents = null;
             Assert.True(Validate(model, "addressAndDocs").IsValid);
         }
 

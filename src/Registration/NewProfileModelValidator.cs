@@ -67,10 +67,9 @@ namespace TordeRia.Integration.Models.Registration
                 RuleFor(m => m.ProfileTypeId).NotEqual(0).WithMessage("Please select Profile Type");
                 RuleFor(x => x.Name).NotEmpty().WithMessage("Name is required");
                 RuleFor(x => x.Surname).NotEmpty().WithMessage("Surname is required");
-                // The pattern is not anchored, so any text holding nine or more digits in a row
-                // passes, for example "abc123456789".
+                // The whole number must be an optional "+" followed by nine or more digits.
                 RuleFor(x => x.ContactNumber).NotNull().NotEmpty().WithMessage("Contact number is required.").
-                    Matches(@"\+?[\d]{9,}")
+                    Matches(@"^\+?[\d]{9,}$")
                     .WithMessage("Please provide a valid SA phone number");
                 // DateTime is a value type, so NotNull never fails here; BeValidDate is what
                 // catches an unset date.
@@ -104,11 +103,10 @@ namespace TordeRia.Integration.Models.Registration
 
             RuleSet("addressAndDocs", () =>{
 
-                // Any() throws on a null list, so callers must send an empty Addresses list rather
-                // than null; the same holds for Documents.
-                RuleForEach(m => m.Addresses).SetValidator(new AddressValidator()).When(m => m.Addresses.Any());
+                // A null or empty Addresses or Documents list is skipped.
+                RuleForEach(m => m.Addresses).SetValidator(new AddressValidator()).When(m => m.Addresses != null && m.Addresses.Any());
 
-                RuleForEach(m => m.Documents).SetValidator(new DocumentValidor()).When(m => m.Documents.Any());
+                RuleForEach(m => m.Documents).SetValidator(new DocumentValidor()).When(m => m.Documents != null && m.Documents.Any());
             });
         }
         /// <summary>
